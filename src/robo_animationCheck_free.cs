@@ -66,10 +66,10 @@ public class robo_animationCheck_free : MonoBehaviour {
     public virtual System.Collections.IEnumerator  GoAnim ( string nme  ){
 		anim.CrossFade(nme);
 		// The null checks cover the component being destroyed while the coroutine waits; the loop
-		// polls once per frame until the clip stops, then returns to idle.
+		// polls once per frame until the clip stops, then returns to idle if nothing plays.
 		while(anim != null && anim.IsPlaying(nme))
             yield return null;			
-        if(anim != null)
+        if(anim != null && !anim.isPlaying)
             anim.CrossFade("loop_idle");
     }
     

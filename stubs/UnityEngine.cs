@@ -1,7 +1,5 @@
 // Stand-in for the Unity engine: only what src/ and example/ call. It prints, draws nothing.
-using System;
 using System.Collections;
-using System.Collections.Generic;
 namespace UnityEngine;
 public class ExecuteInEditMode : Attribute {}
 public struct Rect(float x, float y, float width, float height) {
@@ -9,9 +7,7 @@ public struct Rect(float x, float y, float width, float height) {
 }
 public static class GUI {
     public static float clickX, clickY; // the host's mouse click
-    public static void Box(Rect r, string text) {
-        Console.WriteLine($"{text} at {r.x},{r.y}");
-    }
+    public static void Box(Rect r, string text) => Console.WriteLine($"{text} at {r.x},{r.y}");
     public static bool Button(Rect r, string text) {
         Box(r, text);
         return clickX >= r.x && clickX < r.x + r.width && clickY >= r.y && clickY < r.y + r.height;
@@ -24,14 +20,15 @@ public class AnimationState {
 public class Animation {
     public Dictionary<string, AnimationState> clips = new();
     AnimationState playing;
-    public AnimationState this[string name] => clips.GetValueOrDefault(name);
+    public AnimationState this[string name] => clips[name];
     public void CrossFade(string name) {
         playing = clips[name];
         playing.time = 0;
         Console.WriteLine($"playing {name} at speed {playing.speed}");
     }
     // Clips are one second long.
-    public bool IsPlaying(string name) => playing != null && playing == this[name] && (playing.loop || playing.time < 1);
+    public bool isPlaying => playing != null && (playing.loop || playing.time < 1);
+    public bool IsPlaying(string name) => isPlaying && playing == this[name];
     public void Advance(float seconds) {
         if (playing != null) playing.time += seconds * playing.speed;
     }
@@ -43,7 +40,5 @@ public class MonoBehaviour {
     public void StartCoroutine(IEnumerator routine) {
         if (routine.MoveNext()) running.Add(routine);
     }
-    public void StepCoroutines() {
-        running.RemoveAll(r => !r.MoveNext());
-    }
+    public void StepCoroutines() => running.RemoveAll(r => !r.MoveNext());
 }

@@ -1,5 +1,3 @@
-using System;
-using System.IO;
 using Xunit;
 public class RoboTests {
     static string Run(params string[] clicks) {
@@ -17,7 +15,7 @@ public class RoboTests {
     }
     [Fact]
     public void ClickPlaysItsClipThenIdleButALoopKeepsPlayingAtItsSpeed() {
-        Assert.Matches("(?s)playing cmb_street_fight at speed 1\n.*\nplaying loop_idle at speed 1", Run("175", "40"));
+        Assert.Matches("(?s)playing cmb_street_fight at speed 1\n(?!.*idle.*idle).*\nplaying loop_idle at speed 1", Run("10", "90", "175", "40"));
         Assert.Matches("(?s)playing loop_run_funny at speed 4\n(?!.*playing)", Run("10", "60"));
     }
 }
