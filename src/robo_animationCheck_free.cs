@@ -63,7 +63,7 @@ public class robo_animationCheck_free : MonoBehaviour {
                 StartCoroutine(GoAnim(cat[g]));				
     }
     
-    public virtual System.Collections.IEnumerator  GoAnim ( string nme  ){
+    public virtual IEnumerator  GoAnim ( string nme  ){
 		anim.CrossFade(nme);
 		// The null checks cover the component being destroyed while the coroutine waits; the loop
 		// polls once per frame until the clip stops, then returns to idle if nothing plays.
