@@ -40,7 +40,7 @@ public class robo_animationCheck_free : MonoBehaviour {
 
 	// Use this for initialization
 	public virtual void  Start () {
-        anim = (Animation)GetComponent(typeof(Animation));
+        anim = GetComponent<Animation>();
         // Run loop plays at four times normal speed; throws if the clip is missing from the
         // Animation component.
         anim["loop_run_funny"].speed = 4;

@@ -36,7 +36,7 @@ public class Animation {
 public class MonoBehaviour {
     public List<object> components = new();
     List<IEnumerator> running = new();
-    public object GetComponent(Type type) => components.Find(type.IsInstanceOfType);
+    public T GetComponent<T>() => components.OfType<T>().FirstOrDefault();
     public void StartCoroutine(IEnumerator routine) {
         if (routine.MoveNext()) running.Add(routine);
     }
